@@ -1,0 +1,111 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography;
+using System.Reflection.Emit;
+
+namespace EasyLock
+{
+    /// <summary>
+    /// 64-bit version with single-bit and range access.
+    /// </summary>
+    public struct BitVector64
+    {
+        public static implicit operator ulong(BitVector64 bt)
+        {
+            return bt.Data;
+        }
+
+        public static implicit operator BitVector64(ulong bt)
+        {
+            return new BitVector64 { Data = bt };
+        }
+
+        ulong z;
+
+        public ulong Data
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return z;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            private set
+            {
+                z = value;
+            }
+        }
+
+        public bool this[int bit]
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                // Uses 1L, since an int 1 << bit could reach only the low 32 bits.
+                return ((long)(Data) & (1L << bit)) != 0 ? true : false;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                if (value) Data |= (ulong)(1L << bit);
+                else Data &= (ulong)(~(1L << bit));
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ulong ApplyMask(ulong mask)
+        {
+            return (Data & mask);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool HasRank(ulong mask)
+        {
+            return (Data & mask) != 0;
+        }
+
+        public ulong this[int start, int end]
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                if ((start > end) ||
+                    (start > 63 || start < 0) ||
+                    (end > 63 || end < 1)
+                    )
+                {
+                    throw new ArgumentException();
+                }
+
+                // The shift is at most 63 because start <= end, so the mask never degenerates.
+                ulong temp = (ulong)((Data >> start) & (ulong.MaxValue >> (63 - end + start)));
+
+                return temp;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                if ((start > end) ||
+                    (start > 63 || start < 0) ||
+                    (end > 63 || end < 1)
+                    )
+                {
+                    throw new ArgumentException();
+                }
+
+                // For start 0 and end 63 the limit is the full ulong range and no value is
+                // rejected.
+                if (value > (ulong)(0xffffffffffffffff >> (63 - end + start)))
+                {
+                    throw new InvalidOperationException();
+                }
+
+                // There is no wider type to shift in, and ulong shift counts are masked to six
+                // bits, so a shift by 64 would keep all bits. The ternaries substitute 0 for the
+                // edge cases end 63 and start 0.
+                Data = (Data & ((end == 63 ? 0UL : ulong.MaxValue << (end + 1)) | (start == 0 ? 0UL : ulong.MaxValue >> (64 - start))) | value << start);
+            }
+        }
+    }
+}
