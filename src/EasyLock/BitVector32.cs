@@ -90,7 +90,7 @@ namespace EasyLock
             {
                 if ((start > end) ||
                     (start > 31 || start < 0) ||
-                    (end > 31 || end < 1)
+                    (end > 31 || end < 0)
                     )
                 {
                     throw new ArgumentException();

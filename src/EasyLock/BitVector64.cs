@@ -72,7 +72,7 @@ namespace EasyLock
             {
                 if ((start > end) ||
                     (start > 63 || start < 0) ||
-                    (end > 63 || end < 1)
+                    (end > 63 || end < 0)
                     )
                 {
                     throw new ArgumentException();
@@ -88,7 +88,7 @@ namespace EasyLock
             {
                 if ((start > end) ||
                     (start > 63 || start < 0) ||
-                    (end > 63 || end < 1)
+                    (end > 63 || end < 0)
                     )
                 {
                     throw new ArgumentException();
