@@ -104,17 +104,33 @@ namespace EasyTransfer.Tests
         }
 
         [Fact]
-        public void ScriptAndSpTransfers_ReportTheirFailure_WhenTheCatalogueCannotBeRead()
+        public void ScriptTransfer_ReportsItsFailure_WhenTheCatalogueCannotBeRead()
         {
             Ui.Get<RibbonCheckBox>(form, "ribbonCheckBoxScript").PerformClick();
             Ui.Get<RibbonCheckBox>(form, "ribbonCheckBoxTable").PerformClick();
             Assert.StartsWith("MessageForm: عدم موفقیت در کپی اسکریپت | ", Click("ribbonButtonTransfer"));
             Assert.Equal("عدم موفقیت در کپی اسکریپت", Status.Text);
-
-            Ui.Get<RibbonCheckBox>(form, "ribbonCheckBoxSP").PerformClick();
-            Assert.StartsWith("MessageForm: عدم موفقیت در کپی SP | ", Click("ribbonButtonTransfer"));
-            Assert.Equal("عدم موفقیت در کپی SP", Status.Text);
             Assert.Equal(new[] { Header }, File.ReadAllLines(Path.Combine(data, "Destination", "People.tsv")));
+        }
+
+        [Fact]
+        public void SpTransfer_CopiesTheMatchedProcedureWithoutBracketsAndDbo_AndRefusesItTheSecondTime()
+        {
+            File.WriteAllText(Path.Combine(data, "Source", "ListPeople.sql"), "CREATE PROCEDURE [dbo].[ListPeople]\nAS\nSELECT [Name] FROM [dbo].[People]\n");
+            Ui.Get<RibbonCheckBox>(form, "ribbonCheckBoxSP").PerformClick();
+            Ui.Get<TextBox>(form, "txtSTable").Text = "%listpeople%";
+
+            Assert.Equal("MessageForm: کپی با موفقیت انجام شد", Click("ribbonButtonTransfer"));
+            Assert.Equal("کپی اسکریپت با موفقیت انجام شد", Status.Text);
+            Assert.Equal(Color.Green, Status.ForeColor);
+            Assert.Equal("CREATE PROCEDURE ListPeople\nAS\nSELECT Name FROM People\n" + Environment.NewLine,
+                File.ReadAllText(Path.Combine(data, "Destination", "ListPeople.sql")));
+
+            string failure = Click("ribbonButtonTransfer");
+            Assert.StartsWith("MessageForm: عدم موفقیت در کپی SP | ", failure);
+            Assert.Contains("There is already an object named 'ListPeople' in the database.", failure);
+            Assert.Equal("عدم موفقیت در کپی SP", Status.Text);
+            Assert.Equal(Color.Red, Status.ForeColor);
         }
     }
 }

@@ -1,0 +1,6 @@
+CREATE PROCEDURE [dbo].[GetPeople]
+AS
+BEGIN
+	SET NOCOUNT ON;
+	SELECT * FROM [dbo].[People]
+END
