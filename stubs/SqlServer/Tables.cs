@@ -69,7 +69,7 @@ namespace SqlServer
         public List<object[]> Rows = new List<object[]>();
 
         // A folder or file matched by name, case-insensitively; null when there is none.
-        static string Match(IEnumerable<string> paths, string name)
+        public static string Match(IEnumerable<string> paths, string name)
         {
             return paths.FirstOrDefault(p => string.Equals(Path.GetFileNameWithoutExtension(p), name, StringComparison.OrdinalIgnoreCase));
         }
