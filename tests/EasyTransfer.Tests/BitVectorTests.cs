@@ -42,7 +42,8 @@ namespace EasyTransfer.Tests
             Assert.Equal(1UL, vector[0, 0]);
             vector[32, 47] = 0xFFFF;
             vector[60, 63] = 0xF;
-            Assert.Equal(0xF123FFFF89ABCDEFUL, (ulong)vector);
+            vector[0, 0] = 0;
+            Assert.Equal(0xF123FFFF89ABCDEEUL, (ulong)vector);
         }
 
         [Fact]
