@@ -186,7 +186,7 @@ namespace EasyTransfer
             }
             else
             {
-                strSrc = @"Data Source=" + txtSServerName.Text + ";Initial catalog=" + txtSDatabase.Text + ";User ID=" + txtSLogin.Text + ";Password=" + txtSPassword.Text;
+                strSrc = new SqlConnectionStringBuilder { DataSource = txtSServerName.Text, InitialCatalog = txtSDatabase.Text, UserID = txtSLogin.Text, Password = txtSPassword.Text }.ConnectionString;
             }
             try
             {
@@ -226,7 +226,7 @@ namespace EasyTransfer
             }
             else
             {
-                strDst = @"Data Source=" + txtDServerName.Text + ";Initial catalog=" + txtDDatabase.Text + ";User ID=" + txtDLogin.Text + ";Password=" + txtDPassword.Text;
+                strDst = new SqlConnectionStringBuilder { DataSource = txtDServerName.Text, InitialCatalog = txtDDatabase.Text, UserID = txtDLogin.Text, Password = txtDPassword.Text }.ConnectionString;
             }
             try
             {
@@ -255,7 +255,7 @@ namespace EasyTransfer
             }
             else
             {
-                strSrc = @"Data Source=" + txtSServerName.Text + ";Initial catalog=" + txtSDatabase.Text + ";User ID=" + txtSLogin.Text + ";Password=" + txtSPassword.Text;
+                strSrc = new SqlConnectionStringBuilder { DataSource = txtSServerName.Text, InitialCatalog = txtSDatabase.Text, UserID = txtSLogin.Text, Password = txtSPassword.Text }.ConnectionString;
             }
             if (cmbDAuthentication.SelectedIndex == 0)
             {
@@ -263,7 +263,7 @@ namespace EasyTransfer
             }
             else
             {
-                strDst = @"Data Source=" + txtDServerName.Text + ";Initial catalog=" + txtDDatabase.Text + ";User ID=" + txtDLogin.Text + ";Password=" + txtDPassword.Text;
+                strDst = new SqlConnectionStringBuilder { DataSource = txtDServerName.Text, InitialCatalog = txtDDatabase.Text, UserID = txtDLogin.Text, Password = txtDPassword.Text }.ConnectionString;
             }
         }
 
@@ -335,16 +335,18 @@ namespace EasyTransfer
                 DataTable dt = GetTableData("Select * from " + txtSTable.Text, strSrc);
                 // TableLock takes a bulk update lock on the destination for the copy. With no
                 // ColumnMappings, source and destination columns match by ordinal position.
-                SqlBulkCopy bulkCopy = new SqlBulkCopy(strDst, SqlBulkCopyOptions.TableLock);
-                bulkCopy.DestinationTableName = txtDTable.Text;
-                // Rows are sent in batches of 100000. For example, 250000 rows go as 100000,
-                // 100000 and 50000.
-                bulkCopy.BatchSize = 100000;
-                // The timeout is in seconds, so 360 allows six minutes for the whole write.
-                bulkCopy.BulkCopyTimeout = 360;
+                using (SqlBulkCopy bulkCopy = new SqlBulkCopy(strDst, SqlBulkCopyOptions.TableLock))
+                {
+                    bulkCopy.DestinationTableName = txtDTable.Text;
+                    // Rows are sent in batches of 100000. For example, 250000 rows go as 100000,
+                    // 100000 and 50000.
+                    bulkCopy.BatchSize = 100000;
+                    // The timeout is in seconds, so 360 allows six minutes for the whole write.
+                    bulkCopy.BulkCopyTimeout = 360;
 
 
-                bulkCopy.WriteToServer(dt);
+                    bulkCopy.WriteToServer(dt);
+                }
                 SetEnable(this, true);
                 SetStripColor(toolStripStatusLabel1, Color.Green);
                 SetStripText(toolStripStatusLabel1, "Data Transfer Success");
@@ -498,9 +500,8 @@ namespace EasyTransfer
         }
 
         /// <summary>
-        /// Returns only the first result set. Any failure while opening or querying returns a new
-        /// empty DataTable instead of throwing, so callers cannot tell a failure from a query that
-        /// returned no rows.
+        /// Returns only the first result set. A failure while opening or querying is thrown on to
+        /// the caller, which reports it.
         /// </summary>
         private DataTable GetTableData(string Sql, string ConnectionString)
         {
@@ -517,7 +518,7 @@ namespace EasyTransfer
             }
             catch (Exception)
             {
-                return new DataTable();
+                throw;
             }
             finally
             {
@@ -543,22 +544,20 @@ CASE
 	WHEN Definition LIKE '%QUOTED_IDENTIFIER%' AND Definition NOT LIKE '%NOT QUOTED_IDENTIFIER%' THEN 0
 	ELSE 1
 END AS QUOTED_IDENTIFIER,
-KW.name AS ConstraintType , OBJECT_NAME(PARENT_OBJECT_ID) TableName, REPLACE(ISNULL(KW.name,'UQ'),'_CONSTRAINT','') ConstraintType, KW.OBJECT_ID
-,(SELECT COUNT(column_id) FROM sys.index_columns AS i WHERE i.object_id = KW.parent_object_id AND i.index_id = KW.unique_index_id) ColumnCount
-,(SELECT COUNT(column_id) FROM sys.index_columns AS i WHERE i.object_id = KW.parent_object_id AND i.index_id = KW.unique_index_id) ColumnCount
+OBJECT_NAME(PARENT_OBJECT_ID) TableName, REPLACE(ISNULL(KW.name,'UQ'),'_CONSTRAINT','') ConstraintType, KW.OBJECT_ID
 ,(SELECT COUNT(column_id) FROM sys.index_columns AS i WHERE i.object_id = KW.parent_object_id AND i.index_id = KW.unique_index_id) ColumnCount
 ,KW.unique_index_id
 ,ISNULL(KW.name,'UQ') ConstraintName, ISNULL(KW.name,'UQ') SortType
 FROM SYS.KEY_CONSTRAINTS AS KW
 INNER JOIN sys.sql_modules m ON KW.object_id= m.object_id 
 INNER JOIN sys.objects AS o ON m.object_id = o.object_id
-) SELECT 'USE ' + SchemaNametable + '; GO; SET ANSI_NULLS ' + (CASE WHEN ANSI_NULLS = 1 THEN 'ON' ELSE 'OFF' END) + '; GO; SET QUOTED_IDENTIFIER ' + (CASE WHEN ANSI_NULLS = 1 THEN 'ON' ELSE 'OFF' END) + '; GO; ' + convert(VARCHAR(max), REPLACE(REPLACE(REPLACE(OBJECT_DEFINITION(X.object_id), '[', ''), ']', ''), 'dbo.', '') )+ '; GO; '
-  + ' ALTER TABLE ' + @SchemaNameTable + '.'+TableName+' WITH CHECK ADD CONSTRAINT ['+ConstraintName+'] ' + ConstraintType + ' (' + (SELECT SUBSTRING((SELECT[Text()] = ',[' + c.name + ']' FROM sys.index_columns AS i
+) SELECT 'USE ' + SchemaNametable + '; SET ANSI_NULLS ' + (CASE WHEN ANSI_NULLS = 1 THEN 'ON' ELSE 'OFF' END) + '; SET QUOTED_IDENTIFIER ' + (CASE WHEN QUOTED_IDENTIFIER = 1 THEN 'ON' ELSE 'OFF' END) + '; ' + convert(VARCHAR(max), REPLACE(REPLACE(REPLACE(OBJECT_DEFINITION(X.object_id), '[', ''), ']', ''), 'dbo.', '') )+ '; '
+  + ' ALTER TABLE ' + SchemaName + TableName+' WITH CHECK ADD CONSTRAINT ['+ConstraintName+'] ' + ConstraintType + ' (' + (SELECT SUBSTRING((SELECT[Text()] = ',[' + c.name + ']' FROM sys.index_columns AS i
 INNER JOIN sys.columns c ON i.object_id = c.object_id
    AND c.column_id = i.column_id
 WHERE i.object_id = X.parent_object_id AND i.index_id = X.unique_index_id ORDER BY i.key_ordinal
 		FOR XML PATH(''), TYPE).value('text()[1]','nvarchar(max)'), 2, 4000)) + ' ASC
-); GO; '
+); '
 FROM X
 WHERE SchemaNameTable = '" + TableName.Replace("'", "''") + "' ";
             DataTable dt = GetTableData(query, ConnectionString);
@@ -584,7 +583,7 @@ WHERE SchemaNameTable = '" + TableName.Replace("'", "''") + "' ";
             // the executing login's default schema on the destination.
             string Sql = @"SELECT REPLACE(REPLACE(REPLACE(OBJECT_DEFINITION(object_id),'[',''),']',''),'dbo.','')
 FROM sys.sql_modules
-WHERE OBJECT_DEFINITION(object_id) LIKE '" + SPName.Replace("'", "''") + "'";
+WHERE OBJECT_DEFINITION(object_id) LIKE '%" + SPName.Replace("'", "''") + "%'";
             DataTable dt = GetTableData(Sql, ConnectionString);
 
             foreach (DataRow sr in dt.Rows)

@@ -85,11 +85,20 @@ namespace EasyTransfer.Tests
         }
 
         [Fact]
-        public void TableTransfer_CopiesTheSourceRowsIntoTheDestinationTable()
+        public void TableTransfer_CopiesTheSourceRowsIntoTheDestinationTable_AndReportsAMissingSourceTable()
         {
             Assert.Equal("MessageForm: انتقال داده ها با موفقیت انجام شد", Click("ribbonButtonTransfer"));
             Assert.Equal("Data Transfer Success", Status.Text);
             Assert.Equal(Color.Green, Status.ForeColor);
+            Assert.True(form.Enabled);
+            Assert.Equal(new[] { Header }.Concat(Rows), File.ReadAllLines(Path.Combine(data, "Destination", "People.tsv")));
+
+            Ui.Get<TextBox>(form, "txtSTable").Text = "Persons";
+            string failure = Click("ribbonButtonTransfer");
+            Assert.StartsWith("MessageForm: Data Transfer Failed | ", failure);
+            Assert.Contains("Invalid object name 'Persons'.", failure);
+            Assert.Equal("Data Transfer Failed", Status.Text);
+            Assert.Equal(Color.Red, Status.ForeColor);
             Assert.True(form.Enabled);
             Assert.Equal(new[] { Header }.Concat(Rows), File.ReadAllLines(Path.Combine(data, "Destination", "People.tsv")));
         }
@@ -118,7 +127,7 @@ namespace EasyTransfer.Tests
         {
             File.WriteAllText(Path.Combine(data, "Source", "ListPeople.sql"), "CREATE PROCEDURE [dbo].[ListPeople]\nAS\nSELECT [Name] FROM [dbo].[People]\n");
             Ui.Get<RibbonCheckBox>(form, "ribbonCheckBoxSP").PerformClick();
-            Ui.Get<TextBox>(form, "txtSTable").Text = "%listpeople%";
+            Ui.Get<TextBox>(form, "txtSTable").Text = "listpeople";
 
             Assert.Equal("MessageForm: کپی با موفقیت انجام شد", Click("ribbonButtonTransfer"));
             Assert.Equal("کپی اسکریپت با موفقیت انجام شد", Status.Text);
