@@ -516,13 +516,9 @@ namespace EasyTransfer
                 DataTable dt = ds.Tables[0];
                 return dt;
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
-                // Runs on both the return and the fallback path, so the connection is closed
+                // Runs on both the return and the failure path, so the connection is closed
                 // either way.
                 myConnection.Close();
             }
