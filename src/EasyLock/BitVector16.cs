@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
 
 namespace EasyLock
 {
@@ -24,26 +21,22 @@ namespace EasyLock
 
         public ushort Data
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return x;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             private set
             {
                 x = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ushort ApplyMask(ushort mask)
         {
             return (ushort)(Data & mask);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasRank(ushort mask)
         {
             return (Data & mask) > 0;
@@ -51,7 +44,6 @@ namespace EasyLock
 
         public ushort this[int start, int end]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if ((start > end) ||
@@ -67,7 +59,6 @@ namespace EasyLock
 
                 return temp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if ((start > end) ||

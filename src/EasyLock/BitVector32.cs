@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
 
 namespace EasyLock
 {
@@ -24,13 +21,11 @@ namespace EasyLock
 
         public uint Data
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return y;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             private set
             {
                 y = value;
@@ -39,13 +34,11 @@ namespace EasyLock
 
         public bool this[int bit]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 // The int shift count is masked to its low five bits, so bit 32 reads as bit 0.
                 return ((int)(Data) & (1 << bit)) != 0 ? true : false;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 // The int mask is cast to uint so that bit 31 (negative in int) sets and clears
@@ -55,13 +48,11 @@ namespace EasyLock
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public uint ApplyMask(uint mask)
         {
             return (Data & mask);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasRank(uint mask)
         {
             return (Data & mask) != 0;
@@ -69,7 +60,6 @@ namespace EasyLock
 
         public uint this[int start, int end]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if ((start > end) ||
@@ -85,7 +75,6 @@ namespace EasyLock
 
                 return temp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if ((start > end) ||

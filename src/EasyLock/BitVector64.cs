@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
 
 namespace EasyLock
 {
@@ -24,13 +21,11 @@ namespace EasyLock
 
         public ulong Data
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return z;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             private set
             {
                 z = value;
@@ -39,13 +34,11 @@ namespace EasyLock
 
         public bool this[int bit]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 // Uses 1L, since an int 1 << bit could reach only the low 32 bits.
                 return ((long)(Data) & (1L << bit)) != 0 ? true : false;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value) Data |= (ulong)(1L << bit);
@@ -53,13 +46,11 @@ namespace EasyLock
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ulong ApplyMask(ulong mask)
         {
             return (Data & mask);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasRank(ulong mask)
         {
             return (Data & mask) != 0;
@@ -67,7 +58,6 @@ namespace EasyLock
 
         public ulong this[int start, int end]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if ((start > end) ||
@@ -83,7 +73,6 @@ namespace EasyLock
 
                 return temp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if ((start > end) ||

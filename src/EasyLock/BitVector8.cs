@@ -1,7 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
 
 namespace EasyLock
 {
@@ -25,26 +22,22 @@ namespace EasyLock
 
         public byte Data
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return w;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             private set
             {
                 w = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public byte ApplyMask(byte mask)
         {
             return (byte)(Data & mask);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasRank(byte mask)
         {
             // True when any bit of the mask is set in Data, not only when all are.
@@ -57,7 +50,6 @@ namespace EasyLock
         /// </summary>
         public byte this[int start, int end]
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if ((start > end) ||
@@ -74,7 +66,6 @@ namespace EasyLock
 
                 return temp;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if ((start > end) ||
