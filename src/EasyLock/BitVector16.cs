@@ -17,18 +17,18 @@ namespace EasyLock
             return new BitVector16 { Data = bt };
         }
 
-        ushort x;
+        ushort data;
 
         public ushort Data
         {
             get
             {
-                return x;
+                return data;
             }
 
             private set
             {
-                x = value;
+                data = value;
             }
         }
 
@@ -55,9 +55,7 @@ namespace EasyLock
                 }
 
                 // For start 4 and end 11, 65535 >> 8 gives 0xFF, an 8-bit field.
-                ushort temp = (ushort)((Data >> start) & (ushort.MaxValue >> (15 - end + start)));
-
-                return temp;
+                return (ushort)((Data >> start) & (ushort.MaxValue >> (15 - end + start)));
             }
             set
             {

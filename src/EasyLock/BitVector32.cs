@@ -17,18 +17,18 @@ namespace EasyLock
             return new BitVector32 { Data = bt };
         }
 
-        uint y;
+        uint data;
 
         public uint Data
         {
             get
             {
-                return y;
+                return data;
             }
 
             private set
             {
-                y = value;
+                data = value;
             }
         }
 
@@ -37,7 +37,7 @@ namespace EasyLock
             get
             {
                 // The int shift count is masked to its low five bits, so bit 32 reads as bit 0.
-                return ((int)(Data) & (1 << bit)) != 0 ? true : false;
+                return ((int)(Data) & (1 << bit)) != 0;
             }
             set
             {
@@ -71,9 +71,7 @@ namespace EasyLock
                 }
 
                 // Shift counts stay within 0..31 here because start <= end.
-                uint temp = (uint)((Data >> start) & (uint.MaxValue >> (31 - end + start)));
-
-                return temp;
+                return (Data >> start) & (uint.MaxValue >> (31 - end + start));
             }
             set
             {
@@ -86,7 +84,7 @@ namespace EasyLock
                 }
 
                 // For start 8 and end 15 the limit is 0xFFFFFFFF >> 24 = 255.
-                if (value > (uint)(0xffffffff >> (31 - end + start)))
+                if (value > (uint.MaxValue >> (31 - end + start)))
                 {
                     throw new InvalidOperationException();
                 }

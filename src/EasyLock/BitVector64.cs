@@ -17,18 +17,18 @@ namespace EasyLock
             return new BitVector64 { Data = bt };
         }
 
-        ulong z;
+        ulong data;
 
         public ulong Data
         {
             get
             {
-                return z;
+                return data;
             }
 
             private set
             {
-                z = value;
+                data = value;
             }
         }
 
@@ -37,7 +37,7 @@ namespace EasyLock
             get
             {
                 // Uses 1L, since an int 1 << bit could reach only the low 32 bits.
-                return ((long)(Data) & (1L << bit)) != 0 ? true : false;
+                return ((long)(Data) & (1L << bit)) != 0;
             }
             set
             {
@@ -69,9 +69,7 @@ namespace EasyLock
                 }
 
                 // The shift is at most 63 because start <= end, so the mask never degenerates.
-                ulong temp = (ulong)((Data >> start) & (ulong.MaxValue >> (63 - end + start)));
-
-                return temp;
+                return (Data >> start) & (ulong.MaxValue >> (63 - end + start));
             }
             set
             {
@@ -85,7 +83,7 @@ namespace EasyLock
 
                 // For start 0 and end 63 the limit is the full ulong range and no value is
                 // rejected.
-                if (value > (ulong)(0xffffffffffffffff >> (63 - end + start)))
+                if (value > (ulong.MaxValue >> (63 - end + start)))
                 {
                     throw new InvalidOperationException();
                 }

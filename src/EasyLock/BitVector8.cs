@@ -18,18 +18,18 @@ namespace EasyLock
             return new BitVector8 { Data = bt };
         }
 
-        byte w;
+        byte data;
 
         public byte Data
         {
             get
             {
-                return w;
+                return data;
             }
 
             private set
             {
-                w = value;
+                data = value;
             }
         }
 
@@ -62,9 +62,7 @@ namespace EasyLock
 
                 // The shift leaves exactly width ones; for start 2 and end 4, 255 >> 5 gives 7,
                 // and Data 180 yields (180 >> 2) & 7 = 5.
-                byte temp = (byte)((Data >> start) & (byte.MaxValue >> (7 - end + start)));
-
-                return temp;
+                return (byte)((Data >> start) & (byte.MaxValue >> (7 - end + start)));
             }
             set
             {
