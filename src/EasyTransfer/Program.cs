@@ -29,7 +29,7 @@ namespace EasyTransfer
         public static string PublishDate = "1401/04/31";
         public static string Manager = "علی نمونه";
         public static string VersionType = "نگارش 1.2";
-        public static System.Drawing.Bitmap AboutLogo = (System.Drawing.Bitmap)EasyTransfer.Properties.Resources.ResourceManager.GetObject("EasyTransfer_64");
+        public static System.Drawing.Bitmap AboutLogo = Properties.Resources.EasyTransfer_64;
 
         /// <summary>
         /// The main entry point for the application.
