@@ -428,12 +428,12 @@ namespace EasyTransfer
                 string TableScript = GetTableScript(txtSTable.Text, txtDTable.Text, strSrc);
                 // The SqlConnection constructor throws on a malformed connection string. The outer
                 // catch reports that, and reports failures from GetTableScript.
-                SqlConnection SqlConnection = new SqlConnection(strDst);
+                SqlConnection connection = new SqlConnection(strDst);
                 try
                 {
-                    SqlConnection.Open();
-                    SqlCommand SqlCommand = new SqlCommand(TableScript, SqlConnection);
-                    SqlCommand.ExecuteNonQuery();
+                    connection.Open();
+                    SqlCommand command = new SqlCommand(TableScript, connection);
+                    command.ExecuteNonQuery();
                     toolStripStatusLabel1.ForeColor = Color.Green;
                     toolStripStatusLabel1.Text = "کپی اسکریپت با موفقیت انجام شد";
                     MessageForm msg = new MessageForm("کپی اسکریپت با موفقیت انجام شد.\r\nتوجه : وابستگی های جدول کپی نمیگردد.", "");
@@ -449,7 +449,7 @@ namespace EasyTransfer
                 finally
                 {
                     // Closes the destination connection even when the script fails.
-                    SqlConnection.Close();
+                    connection.Close();
                 }
             }
             catch (Exception ex)
@@ -466,13 +466,13 @@ namespace EasyTransfer
             try
             {
                 // In SP mode the source name field holds the procedure name.
-                string TableScript = GetSPScript(txtSTable.Text, txtDTable.Text, strSrc);
-                SqlConnection SqlConnection = new SqlConnection(strDst);
+                string SPScript = GetSPScript(txtSTable.Text, txtDTable.Text, strSrc);
+                SqlConnection connection = new SqlConnection(strDst);
                 try
                 {
-                    SqlConnection.Open();
-                    SqlCommand SqlCommand = new SqlCommand(TableScript, SqlConnection);
-                    SqlCommand.ExecuteNonQuery();
+                    connection.Open();
+                    SqlCommand command = new SqlCommand(SPScript, connection);
+                    command.ExecuteNonQuery();
                     toolStripStatusLabel1.ForeColor = Color.Green;
                     toolStripStatusLabel1.Text = "کپی اسکریپت با موفقیت انجام شد";
                     MessageForm msg = new MessageForm("کپی با موفقیت انجام شد", "");
@@ -487,7 +487,7 @@ namespace EasyTransfer
                 }
                 finally
                 {
-                    SqlConnection.Close();
+                    connection.Close();
                 }
             }
             catch (Exception ex)
@@ -513,8 +513,7 @@ namespace EasyTransfer
                 DataSet ds = new DataSet();
                 SqlDataAdapter sda = new SqlDataAdapter(myCommand);
                 sda.Fill(ds);
-                DataTable dt = ds.Tables[0];
-                return dt;
+                return ds.Tables[0];
             }
             finally
             {
